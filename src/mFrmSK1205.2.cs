@@ -2,6 +2,176 @@ namespace SK1205 {
     public partial class mFrmSK1205 : System.Windows.Forms.Form {
 
         /// <summary>
+        /// Reads the screen definition beside the exe and applies it: an item not in use is hidden
+        /// and not written. Then clears the screen for the first entry.
+        /// </summary>
+        private void FrmSK1205_Shown(object sender, System.EventArgs e) {
+            mstrXml画面定義_File = System.AppDomain.CurrentDomain.BaseDirectory + mstr画面定義_File;
+            using (var sr = new System.IO.StreamReader(mstrXml画面定義_File, Shift_JIS)) {
+                mXml画面定義 = (XmlData)serializer.Deserialize(sr);
+            }
+
+            for (int i = 1; i <= mintMax_項目; i++) {
+                mudtItemNM[i] = mXml画面定義.Item[i - 1].Name;
+                mbln有効[i] = mXml画面定義.Item[i - 1].有効;
+                // Item 1 (処理区分) has a label only.
+                cntTextBox[i] = (System.Windows.Forms.TextBox)this.Controls["txt" + mudtItemNM[i]];
+
+                if (mbln有効[i] == false) {
+                    this.Controls["lbl" + mudtItemNM[i]].Visible = false;
+                    if (cntTextBox[i] != null) {
+                        cntTextBox[i].Visible = false;
+                    }
+                }
+            }
+
+            sub画面初期化();
+        }
+
+        /// <summary>Records a pressed function key; FrmSK1205_KeyUp acts on it.</summary>
+        private void FrmSK1205_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
+            if (e.KeyCode >= System.Windows.Forms.Keys.F1 && e.KeyCode <= System.Windows.Forms.Keys.F24) {
+                Fkey[e.KeyCode - System.Windows.Forms.Keys.F1 + 1] = true;
+            }
+        }
+
+        private void FrmSK1205_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
+            int intKey = e.KeyCode - System.Windows.Forms.Keys.F1 + 1;
+
+            if (intKey < 1 || intKey > 24 || Fkey[intKey] == false) {
+                return;
+            }
+            Fkey[intKey] = false;
+
+            switch (intKey) {
+                case F終了:
+                    // Closing moves focus too: the field being left is not checked.
+                    mblnChk_Cancel = true;
+                    this.Close();
+                    break;
+
+                case F中止:
+                    sub画面初期化();
+                    break;
+
+                case Fフリー:
+                case F新規:
+                case F変更:
+                case F削除:
+                    // F5 to F8 stand in the same order as フリー to 削除.
+                    mint処理区分 = intKey - Fフリー;
+                    lbl処理区分.Text = new string[] { "フリー", "新規", "変更", "削除" }[mint処理区分];
+                    sub画面初期化();
+                    break;
+
+                case F実行:
+                    // In フリー sub実行処理 would delete, so it runs only in 新規, 変更 and 削除, and only
+                    // once the department number is accepted and the last check passed. The
+                    // confirmation takes the focus: the field being left is not checked again.
+                    if (mint処理区分 >= 新規 && mint処理区分 <= 削除 && mintBumon != 0 && mblnERR_On == false) {
+                        mblnChk_Cancel = true;
+                        sub実行処理();
+                        mblnChk_Cancel = false;
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Same flow as subTaxmf_Get, for the department number. 新規 wants a number that is not
+        /// registered yet; the other modes want a registered one, and show it in the fields.
+        /// </summary>
+        private void txt部門_LostFocus(object sender, System.EventArgs e) {
+            mblnERR_On = true;
+
+            if (mblnChk_Cancel) {
+            }
+            else if (txt部門.NnsErrValue == true) {
+            }
+            else if (txt部門.Text == "") {
+                txt部門.Focus();
+                mblnERR_On = true;
+            }
+            else {
+                bool blnItem;
+                int intTMP;
+
+                intTMP = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門.Text);
+                var _with5 = ModSK1205_Main.gobjBumon;
+                _with5.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;
+                _with5.mudtBUMON[0].mintCD = intTMP;
+                blnItem = _with5.fnc部門_get();
+
+                if (mint処理区分 == 新規 && blnItem == true) {
+                    Microsoft.VisualBasic.Interaction.MsgBox("すでに登録されています", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                    txt部門.Focus();
+                    mblnERR_On = true;
+                    mblnChk_Cancel = true;
+                }
+                else if (mint処理区分 != 新規 && blnItem == false) {
+                    Microsoft.VisualBasic.Interaction.MsgBox("まだ登録されていません", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                    txt部門.Focus();
+                    mblnERR_On = true;
+                    mblnChk_Cancel = true;
+                }
+                else {
+                    if (blnItem == true) {
+                        sub部門_Disp();
+                    }
+                    mintBumon = intTMP;
+                    mblnERR_On = false;
+                    this.SelectNextControl((System.Windows.Forms.Control)txt部門, true, true, true, true);
+                }
+            }
+            mblnChk_Cancel = false;
+        }
+
+        /// <summary>
+        /// Shows the department that fnc部門_get just read: dates as yyyy/MM/dd (empty for 0), and
+        /// the supplier and tax names from their masters.
+        /// </summary>
+        private void sub部門_Disp() {
+            var _with6 = ModSK1205_Main.gobjBumon.mudtBUMON[0];
+
+            txt漢字.Text = _with6.mstrNM;
+            txt仮名.Text = _with6.mstrKANA;
+            txt分類.Text = System.Convert.ToString(_with6.mintGRUP);
+            txt部門区分１.Text = System.Convert.ToString(_with6.mintBKUBN1);
+            txt部門区分２.Text = System.Convert.ToString(_with6.mintBKUBN2);
+            txt在庫更新.Text = System.Convert.ToString(_with6.mintZKUBN);
+            txtマイナス部門.Text = System.Convert.ToString(_with6.mintMKUBN);
+            txt部門原価率.Text = System.Convert.ToString(_with6.mdecGENKARITU);
+            txt委託区分.Text = System.Convert.ToString(_with6.mintIKUBN);
+            txt消化区分.Text = System.Convert.ToString(_with6.mintSYOKA);
+            txt委託仕入先.Text = System.Convert.ToString(_with6.mintISIIRE);
+            txt顧客履歴.Text = System.Convert.ToString(_with6.mintKRRKI);
+            txt顧客更新.Text = System.Convert.ToString(_with6.mintKYKF);
+            txt顧客ポイント.Text = System.Convert.ToString(_with6.mintPBAISU);
+            txt税区分売上.Text = System.Convert.ToString(_with6.mintURITAX);
+            txt税区分仕入.Text = System.Convert.ToString(_with6.mintSIRTAX);
+            txt税番号.Text = Microsoft.VisualBasic.Strings.Format(_with6.mintTAXNO, "00");
+            txt売上値引率.Text = System.Convert.ToString(_with6.mDECNBRITU);
+            txt売上値引開始.Text = _with6.mintNBSDATE == 0 ? "" : _with6.mintNBSDATE.ToString("0000/00/00");
+            txt売上値引終了.Text = _with6.mintNBEDATE == 0 ? "" : _with6.mintNBEDATE.ToString("0000/00/00");
+            txt値引対象１.Text = System.Convert.ToString(_with6.mintNKUBN1);
+            txt値引対象２.Text = System.Convert.ToString(_with6.mintNKUBN2);
+            txtゾーン.Text = System.Convert.ToString(_with6.mintZONE);
+            txtサイズ区分.Text = System.Convert.ToString(_with6.mintSIZEKUBN);
+            txt品番区分.Text = System.Convert.ToString(_with6.mintHINKUBN);
+
+            ModSK1205_Main.gobjSiire.mintKAISYA = ModSK1205_Main.gintIni会社;
+            ModSK1205_Main.gobjSiire.mintCD = _with6.mintISIIRE;
+            lbl委託仕入先名称.Text = ModSK1205_Main.gobjSiire.fncSIIRE_Check() ? ModSK1205_Main.gobjSiire.mstrSIIRE_Name : "委託仕入先未登録";
+            ModSK1205_Main.gobjTaxmf.mintKAISYA = ModSK1205_Main.gintIni会社;
+            ModSK1205_Main.gobjTaxmf.mintCD = _with6.mintTAXNO;
+            lbl税番号名称.Text = ModSK1205_Main.gobjTaxmf.fncTAXMF_Check() ? ModSK1205_Main.gobjTaxmf.mstrTAXMF_Name : "税番号未登録";
+        }
+
+        private void txt委託仕入先_LostFocus(object sender, System.EventArgs e) {
+            subSiire_Get(false);
+        }
+
+        /// <summary>
         /// Looks up the consignment supplier typed in the first six characters and shows its name.
         /// ERR_OK decides whether an unknown code still lets focus move on (true) or holds the
         /// cursor in the field (false). mblnERR_On is left true whenever the field is not accepted.
@@ -405,11 +575,24 @@ namespace SK1205 {
             //================================================================================
 
             ModSK1205_Main.gobjBumon.sub部門_Clear_All();                      //部門構造体クリア
-            ModSK1205_Main.gobjBumon.mlngTANTO = ModSK1205_Main.glngIni担当者;		    //Get担当者
             var _with4 = ModSK1205_Main.gobjBumon;
 
             _with4.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;	            //Get会社
             _with4.mudtBUMON[0].mintCD = mintBumon;
+
+            sub部門構造体_Set();
+
+            return ModSK1205_Main.gobjBumon.fncCreateTransa(1, "");
+        }
+
+        /// <summary>
+        /// Copies the screen onto mudtBUMON[0] for fnc新規登録処理 and fnc変更処理, and stamps the
+        /// person in charge, terminal and program ID. Fields whose mbln有効 flag is off keep what
+        /// the record held, and an empty text box stores 0.
+        /// </summary>
+        private void sub部門構造体_Set() {
+            ModSK1205_Main.gobjBumon.mlngTANTO = ModSK1205_Main.glngIni担当者;		    //Get担当者
+            var _with4 = ModSK1205_Main.gobjBumon;
 
             if (mbln有効[3] == true) {
                 _with4.mudtBUMON[0].mstrNM = txt漢字.Text.Trim();			                    //部門名
@@ -456,9 +639,12 @@ namespace SK1205 {
             }
 
             if (mbln有効[9] == true) {
-                // Unlike its neighbours this field has no empty check, so empty text here makes
-                // ToInteger throw.
-                _with4.mudtBUMON[0].mintMKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtマイナス部門.Text.Trim());     //マイナス部門
+                if (txtマイナス部門.Text == "") {
+                    _with4.mudtBUMON[0].mintMKUBN = 0;                                   //マイナス部門
+                }
+                else {
+                    _with4.mudtBUMON[0].mintMKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtマイナス部門.Text.Trim());     //マイナス部門
+                }
             }
 
             if (mbln有効[10] == true) {
@@ -634,8 +820,41 @@ namespace SK1205 {
             // screen.
             _with4.mudtBUMON[0].mintTNMTNO = ModSK1205_Main.gintIni端末;				        //端末
             _with4.mudtBUMON[0].mstrPGMID = ModSK1205_Main.gstrPGMID;					        //ＰＧＭＩＤ
+        }
 
-            return ModSK1205_Main.gobjBumon.fncCreateTransa(1, "");
+        /// <summary>
+        /// Writes the screen over the department that fnc部門_get has just loaded, with transaction
+        /// type 2. Items not in use keep their stored values.
+        /// </summary>
+        private bool fnc変更処理() {
+            sub部門構造体_Set();
+            return ModSK1205_Main.gobjBumon.fncCreateTransa(2, "");
+        }
+
+        /// <summary>Deletes the department that fnc部門_get has just loaded (transaction type 3).</summary>
+        private bool fnc削除処理() {
+            return ModSK1205_Main.gobjBumon.fncCreateTransa(3, "");
+        }
+
+        /// <summary>
+        /// Clears every text box and the name labels and puts the cursor in txt部門 for the next
+        /// entry; the mode stays. The focus move is not the operator's, so the check of the field
+        /// being left is skipped.
+        /// </summary>
+        private void sub画面初期化() {
+            foreach (System.Windows.Forms.TextBox txt in cntTextBox) {
+                if (txt != null) {
+                    txt.Text = "";
+                }
+            }
+            lbl分類名称.Text = "";
+            lbl委託仕入先名称.Text = "";
+            lbl税番号名称.Text = "";
+            mintBumon = 0;
+
+            mblnChk_Cancel = true;
+            txt部門.Focus();
+            mblnChk_Cancel = false;
         }
 
         #endregion

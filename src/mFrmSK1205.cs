@@ -12,6 +12,17 @@ namespace SK1205
         private System.ComponentModel.IContainer components;
         private cntFkeyPanel.cntFkeyPanel _CntFP;
 
+        internal cntFkeyPanel.cntFkeyPanel CntFP
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _CntFP; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            set
+            {
+                _CntFP = value;
+            }
+        }
+
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
@@ -23,6 +34,107 @@ namespace SK1205
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+        /// <summary>
+        /// Creates every control of the screen: two columns of items in item order, each an item
+        /// label, its text box and, beside it, its comment or name label; the head panel above and
+        /// the F-key panel below. Controls are named as their properties, since the screen
+        /// definition finds them by name.
+        /// </summary>
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.Controls.Add(this.CntHP = new cntHaedPanel.cntHeadPanel { Name = "CntHP", Dock = DockStyle.Top, Height = 40 });
+            this.Controls.Add(this.CntFP = new cntFkeyPanel.cntFkeyPanel { Name = "CntFP", Dock = DockStyle.Bottom, Height = 40 });
+            this.Controls.Add(this.lbl処理区分 = new Label { Name = "lbl処理区分", Text = "処理区分", Location = new System.Drawing.Point(16, 52), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.lbl部門 = new Label { Name = "lbl部門", Text = "部門", Location = new System.Drawing.Point(16, 78), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt部門 = new WelvolorTextBox.WelvolorTextBox { Name = "txt部門", Location = new System.Drawing.Point(140, 78), Size = new System.Drawing.Size(60, 20), TabIndex = 0 });
+            this.Controls.Add(this.lbl部門コメント = new Label { Name = "lbl部門コメント", Location = new System.Drawing.Point(350, 78), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl漢字 = new Label { Name = "lbl漢字", Text = "漢字", Location = new System.Drawing.Point(16, 104), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt漢字 = new WelvolorTextBox.WelvolorTextBox { Name = "txt漢字", Location = new System.Drawing.Point(140, 104), Size = new System.Drawing.Size(200, 20), TabIndex = 1 });
+            this.Controls.Add(this.lbl仮名 = new Label { Name = "lbl仮名", Text = "仮名", Location = new System.Drawing.Point(16, 130), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt仮名 = new WelvolorTextBox.WelvolorTextBox { Name = "txt仮名", Location = new System.Drawing.Point(140, 130), Size = new System.Drawing.Size(200, 20), TabIndex = 2 });
+            this.Controls.Add(this.lbl分類 = new Label { Name = "lbl分類", Text = "分類", Location = new System.Drawing.Point(16, 156), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt分類 = new WelvolorTextBox.WelvolorTextBox { Name = "txt分類", Location = new System.Drawing.Point(140, 156), Size = new System.Drawing.Size(60, 20), TabIndex = 3 });
+            this.Controls.Add(this.lbl分類名称 = new Label { Name = "lbl分類名称", Location = new System.Drawing.Point(350, 156), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl部門区分１ = new Label { Name = "lbl部門区分１", Text = "部門区分１", Location = new System.Drawing.Point(16, 182), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt部門区分１ = new WelvolorTextBox.WelvolorTextBox { Name = "txt部門区分１", Location = new System.Drawing.Point(140, 182), Size = new System.Drawing.Size(60, 20), TabIndex = 4 });
+            this.Controls.Add(this.lbl部門区分１コメント = new Label { Name = "lbl部門区分１コメント", Location = new System.Drawing.Point(350, 182), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl部門区分２ = new Label { Name = "lbl部門区分２", Text = "部門区分２", Location = new System.Drawing.Point(16, 208), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt部門区分２ = new WelvolorTextBox.WelvolorTextBox { Name = "txt部門区分２", Location = new System.Drawing.Point(140, 208), Size = new System.Drawing.Size(60, 20), TabIndex = 5 });
+            this.Controls.Add(this.lbl部門区分２コメント = new Label { Name = "lbl部門区分２コメント", Location = new System.Drawing.Point(350, 208), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl在庫更新 = new Label { Name = "lbl在庫更新", Text = "在庫更新", Location = new System.Drawing.Point(16, 234), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt在庫更新 = new WelvolorTextBox.WelvolorTextBox { Name = "txt在庫更新", Location = new System.Drawing.Point(140, 234), Size = new System.Drawing.Size(60, 20), TabIndex = 6 });
+            this.Controls.Add(this.lbl在庫更新コメント = new Label { Name = "lbl在庫更新コメント", Location = new System.Drawing.Point(350, 234), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lblマイナス部門 = new Label { Name = "lblマイナス部門", Text = "マイナス部門", Location = new System.Drawing.Point(16, 260), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txtマイナス部門 = new WelvolorTextBox.WelvolorTextBox { Name = "txtマイナス部門", Location = new System.Drawing.Point(140, 260), Size = new System.Drawing.Size(60, 20), TabIndex = 7 });
+            this.Controls.Add(this.lblマイナス部門コメント = new Label { Name = "lblマイナス部門コメント", Location = new System.Drawing.Point(350, 260), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl部門原価率 = new Label { Name = "lbl部門原価率", Text = "部門原価率", Location = new System.Drawing.Point(16, 286), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt部門原価率 = new WelvolorTextBox.WelvolorTextBox { Name = "txt部門原価率", Location = new System.Drawing.Point(140, 286), Size = new System.Drawing.Size(60, 20), TabIndex = 8 });
+            this.Controls.Add(this.lbl委託区分 = new Label { Name = "lbl委託区分", Text = "委託区分", Location = new System.Drawing.Point(16, 312), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt委託区分 = new WelvolorTextBox.WelvolorTextBox { Name = "txt委託区分", Location = new System.Drawing.Point(140, 312), Size = new System.Drawing.Size(60, 20), TabIndex = 9 });
+            this.Controls.Add(this.lbl委託区分コメント = new Label { Name = "lbl委託区分コメント", Location = new System.Drawing.Point(350, 312), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl消化区分 = new Label { Name = "lbl消化区分", Text = "消化区分", Location = new System.Drawing.Point(16, 338), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt消化区分 = new WelvolorTextBox.WelvolorTextBox { Name = "txt消化区分", Location = new System.Drawing.Point(140, 338), Size = new System.Drawing.Size(60, 20), TabIndex = 10 });
+            this.Controls.Add(this.lbl消化区分コメント = new Label { Name = "lbl消化区分コメント", Location = new System.Drawing.Point(350, 338), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl委託仕入先 = new Label { Name = "lbl委託仕入先", Text = "委託仕入先", Location = new System.Drawing.Point(16, 364), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt委託仕入先 = new WelvolorTextBox.WelvolorTextBox { Name = "txt委託仕入先", Location = new System.Drawing.Point(140, 364), Size = new System.Drawing.Size(60, 20), TabIndex = 11 });
+            this.Controls.Add(this.lbl委託仕入先名称 = new Label { Name = "lbl委託仕入先名称", Location = new System.Drawing.Point(350, 364), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl顧客履歴 = new Label { Name = "lbl顧客履歴", Text = "顧客履歴", Location = new System.Drawing.Point(16, 390), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt顧客履歴 = new WelvolorTextBox.WelvolorTextBox { Name = "txt顧客履歴", Location = new System.Drawing.Point(140, 390), Size = new System.Drawing.Size(60, 20), TabIndex = 12 });
+            this.Controls.Add(this.lbl顧客履歴コメント = new Label { Name = "lbl顧客履歴コメント", Location = new System.Drawing.Point(350, 390), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl顧客更新 = new Label { Name = "lbl顧客更新", Text = "顧客更新", Location = new System.Drawing.Point(560, 52), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt顧客更新 = new WelvolorTextBox.WelvolorTextBox { Name = "txt顧客更新", Location = new System.Drawing.Point(684, 52), Size = new System.Drawing.Size(60, 20), TabIndex = 13 });
+            this.Controls.Add(this.lbl顧客更新コメント = new Label { Name = "lbl顧客更新コメント", Location = new System.Drawing.Point(800, 52), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl顧客ポイント = new Label { Name = "lbl顧客ポイント", Text = "顧客ポイント", Location = new System.Drawing.Point(560, 78), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt顧客ポイント = new WelvolorTextBox.WelvolorTextBox { Name = "txt顧客ポイント", Location = new System.Drawing.Point(684, 78), Size = new System.Drawing.Size(60, 20), TabIndex = 14 });
+            this.Controls.Add(this.lbl顧客ポイントコメント = new Label { Name = "lbl顧客ポイントコメント", Location = new System.Drawing.Point(800, 78), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl税区分売上 = new Label { Name = "lbl税区分売上", Text = "税区分売上", Location = new System.Drawing.Point(560, 104), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt税区分売上 = new WelvolorTextBox.WelvolorTextBox { Name = "txt税区分売上", Location = new System.Drawing.Point(684, 104), Size = new System.Drawing.Size(60, 20), TabIndex = 15 });
+            this.Controls.Add(this.lbl税区分売上コメント = new Label { Name = "lbl税区分売上コメント", Location = new System.Drawing.Point(800, 104), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl税区分仕入 = new Label { Name = "lbl税区分仕入", Text = "税区分仕入", Location = new System.Drawing.Point(560, 130), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt税区分仕入 = new WelvolorTextBox.WelvolorTextBox { Name = "txt税区分仕入", Location = new System.Drawing.Point(684, 130), Size = new System.Drawing.Size(60, 20), TabIndex = 16 });
+            this.Controls.Add(this.lbl税区分仕入コメント = new Label { Name = "lbl税区分仕入コメント", Location = new System.Drawing.Point(800, 130), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl税番号 = new Label { Name = "lbl税番号", Text = "税番号", Location = new System.Drawing.Point(560, 156), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt税番号 = new WelvolorTextBox.WelvolorTextBox { Name = "txt税番号", Location = new System.Drawing.Point(684, 156), Size = new System.Drawing.Size(60, 20), TabIndex = 17 });
+            this.Controls.Add(this.lbl税番号名称 = new Label { Name = "lbl税番号名称", Location = new System.Drawing.Point(800, 156), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl売上値引率 = new Label { Name = "lbl売上値引率", Text = "売上値引率", Location = new System.Drawing.Point(560, 182), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt売上値引率 = new WelvolorTextBox.WelvolorTextBox { Name = "txt売上値引率", Location = new System.Drawing.Point(684, 182), Size = new System.Drawing.Size(60, 20), TabIndex = 18 });
+            this.Controls.Add(this.lbl売上値引開始 = new Label { Name = "lbl売上値引開始", Text = "売上値引開始", Location = new System.Drawing.Point(560, 208), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt売上値引開始 = new WelvolorTextBox.WelvolorTextBox { Name = "txt売上値引開始", Location = new System.Drawing.Point(684, 208), Size = new System.Drawing.Size(90, 20), TabIndex = 19 });
+            this.Controls.Add(this.lbl売上値引終了 = new Label { Name = "lbl売上値引終了", Text = "売上値引終了", Location = new System.Drawing.Point(560, 234), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt売上値引終了 = new WelvolorTextBox.WelvolorTextBox { Name = "txt売上値引終了", Location = new System.Drawing.Point(684, 234), Size = new System.Drawing.Size(90, 20), TabIndex = 20 });
+            this.Controls.Add(this.lbl値引対象１ = new Label { Name = "lbl値引対象１", Text = "値引対象１", Location = new System.Drawing.Point(560, 260), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt値引対象１ = new WelvolorTextBox.WelvolorTextBox { Name = "txt値引対象１", Location = new System.Drawing.Point(684, 260), Size = new System.Drawing.Size(60, 20), TabIndex = 21 });
+            this.Controls.Add(this.lbl値引対象１コメント = new Label { Name = "lbl値引対象１コメント", Location = new System.Drawing.Point(800, 260), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl値引対象２ = new Label { Name = "lbl値引対象２", Text = "値引対象２", Location = new System.Drawing.Point(560, 286), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt値引対象２ = new WelvolorTextBox.WelvolorTextBox { Name = "txt値引対象２", Location = new System.Drawing.Point(684, 286), Size = new System.Drawing.Size(60, 20), TabIndex = 22 });
+            this.Controls.Add(this.lbl値引対象２コメント = new Label { Name = "lbl値引対象２コメント", Location = new System.Drawing.Point(800, 286), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lblゾーン = new Label { Name = "lblゾーン", Text = "ゾーン", Location = new System.Drawing.Point(560, 312), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txtゾーン = new WelvolorTextBox.WelvolorTextBox { Name = "txtゾーン", Location = new System.Drawing.Point(684, 312), Size = new System.Drawing.Size(60, 20), TabIndex = 23 });
+            this.Controls.Add(this.lblサイズ区分 = new Label { Name = "lblサイズ区分", Text = "サイズ区分", Location = new System.Drawing.Point(560, 338), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txtサイズ区分 = new WelvolorTextBox.WelvolorTextBox { Name = "txtサイズ区分", Location = new System.Drawing.Point(684, 338), Size = new System.Drawing.Size(60, 20), TabIndex = 24 });
+            this.Controls.Add(this.lblサイズ区分コメント = new Label { Name = "lblサイズ区分コメント", Text = "101～199", Location = new System.Drawing.Point(800, 338), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lbl品番区分 = new Label { Name = "lbl品番区分", Text = "品番区分", Location = new System.Drawing.Point(560, 364), Size = new System.Drawing.Size(120, 20) });
+            this.Controls.Add(this.txt品番区分 = new WelvolorTextBox.WelvolorTextBox { Name = "txt品番区分", Location = new System.Drawing.Point(684, 364), Size = new System.Drawing.Size(60, 20), TabIndex = 25 });
+            this.Controls.Add(this.lbl品番区分コメント = new Label { Name = "lbl品番区分コメント", Text = "201～299", Location = new System.Drawing.Point(800, 364), Size = new System.Drawing.Size(200, 20) });
+            this.Controls.Add(this.lblMemo1 = new Label { Name = "lblMemo1", Location = new System.Drawing.Point(560, 390), Size = new System.Drawing.Size(440, 20) });
+
+            this.txt部門.LostFocus += new System.EventHandler(this.txt部門_LostFocus);
+            this.txt委託仕入先.LostFocus += new System.EventHandler(this.txt委託仕入先_LostFocus);
+            this.txt税番号.LostFocus += new System.EventHandler(this.txt税番号_LostFocus);
+            this.txtサイズ区分.LostFocus += new System.EventHandler(this.txtサイズ区分_LostFocus);
+            this.txt品番区分.LostFocus += new System.EventHandler(this.txt品番区分_LostFocus);
+            this.lblサイズ区分コメント.Click += new System.EventHandler(this.lblサイズ区分コメント_Click);
+            this.lbl品番区分コメント.Click += new System.EventHandler(this.lbl品番区分コメント_Click);
+
+            this.Name = "mFrmSK1205";
+            this.Text = "SK1205 部門ﾏｽﾀﾒﾝﾃ";
+            this.ClientSize = new System.Drawing.Size(1020, 456);
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.KeyPreview = true;
+            this.ResumeLayout(false);
         }
         /// <summary>
         /// Every control on this form follows the same private field plus internal property
