@@ -1066,12 +1066,12 @@ namespace SK1205
         /// Sized 50 + 1 so that indexes 1 to 50 are valid. Only the first mintMax_項目 entries are
         /// meant to hold item settings, so the table can take more items without being resized.
         /// </summary>
-        private 項目[] mudt項目Data = new 項目[checked(50 + 1)];
+        private 項目[] mudt項目Data = new 項目[50 + 1];
         /// <summary>
         /// Runs parallel to mudt項目Data with the same 51 slots. Keep both lengths equal so that one
         /// index addresses the same item in each.
         /// </summary>
-        public bool[] mbln有効 = new bool[checked(50 + 1)];
+        public bool[] mbln有効 = new bool[50 + 1];
 
         /// <summary>
         /// Item count for this screen. mudtItemNM and cntTextBox are sized 27 + 1 by literal, so
@@ -1080,7 +1080,7 @@ namespace SK1205
         private int mintMax_項目 = 27;            // 項目数
 
         // コントロールの項目位置決め用配列
-        public string[] mudtItemNM = new string[checked(27 + 1)];
+        public string[] mudtItemNM = new string[27 + 1];
 
 
         //XML用
@@ -1109,7 +1109,7 @@ namespace SK1205
         /// One slot per item, with the same 27 + 1 size as mudtItemNM, so that an item index
         /// addresses both its name and its text box.
         /// </summary>
-        private TextBox[] cntTextBox = new TextBox[checked(27 + 1)];
+        private TextBox[] cntTextBox = new TextBox[27 + 1];
         /// <summary>
         /// 25 flags cover indexes 0 to 24. The F-key constants below go up to 17, so any new key
         /// number used as an index here must stay under 25.
@@ -1122,7 +1122,7 @@ namespace SK1205
         // フォーカスを持ったコントロール
         private System.Windows.Forms.Control mconCONTROL = new System.Windows.Forms.Control();
         /// <summary>
-        /// Likewise a placeholder label that sits on no form until something replaces or places it.
+        /// A placeholder label that sits on no form until something replaces or places it.
         /// </summary>
         private System.Windows.Forms.Label mlbl処理区分 = new System.Windows.Forms.Label();
 

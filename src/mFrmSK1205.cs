@@ -470,13 +470,13 @@ namespace SK1205 {
             // the action runs straight away.
             if (ModSK1205_Main.gblnIni実行chk == true) {
 
-                if (mint処理区分 == 1) {
+                if (mint処理区分 == 新規) {
                     strMsg = "　新規登録処理　を実行してもいいですか？　";
                 }
-                else if (mint処理区分 == 2) {
+                else if (mint処理区分 == 変更) {
                     strMsg = "　変更登録処理　を実行してもいいですか？　";
                 }
-                else if (mint処理区分 == 3) {
+                else if (mint処理区分 == 削除) {
                     strMsg = "　削除処理　を実行してもいいですか？　";
                 }
 
@@ -500,7 +500,7 @@ namespace SK1205 {
 
             // An add needs the record to be absent. A change or delete needs it to be present. The
             // else-if below therefore catches change and delete together.
-            if (mint処理区分 == 1) {
+            if (mint処理区分 == 新規) {
                 if (blnItem == true) {
 
                     Microsoft.VisualBasic.Interaction.MsgBox("すでに登録されています。\r\n\r\nメンテナンス中に他で登録されたと思われます。",
@@ -520,7 +520,7 @@ namespace SK1205 {
                 blnFlag = false;
 
             }
-            else if (mint処理区分 == 2) {
+            else if (mint処理区分 == 変更) {
                 blnFlag = fnc変更処理();
 
             }
@@ -531,15 +531,15 @@ namespace SK1205 {
 
             if (blnFlag == true) {
 
-                if (mint処理区分 == 1) {
+                if (mint処理区分 == 新規) {
 
                     CntFP.mcntFPstrMsg = "部門番号 : " + System.Convert.ToString(mintBumon) + " を新規登録しました。";
 
                 }
-                else if (mint処理区分 == 2) {
+                else if (mint処理区分 == 変更) {
                     CntFP.mcntFPstrMsg = "部門番号 : " + System.Convert.ToString(mintBumon) + " を変更登録しました。";
                 }
-                else if (mint処理区分 == 3) {
+                else if (mint処理区分 == 削除) {
                     CntFP.mcntFPstrMsg = "部門番号 : " + System.Convert.ToString(mintBumon) + " を削除しました。";
                 }
 
@@ -656,9 +656,7 @@ namespace SK1205 {
                 }
             }
 
-            // F検索, F実行, F担当 and F設定 are used as indexes in the same array as the numbered slots.
-            // The field order depends on their values.
-            if (mbln有効[F検索] == true) {
+            if (mbln有効[11] == true) {
                 if (txt委託区分.Text == "") {
                     _with4.mudtBUMON[0].mintIKUBN = 0;                                   //委託区分
                 }
@@ -667,7 +665,7 @@ namespace SK1205 {
                 }
             }
 
-            if (mbln有効[F実行] == true) {
+            if (mbln有効[12] == true) {
                 if (txt消化区分.Text == "") {
                     _with4.mudtBUMON[0].mintSYOKA = 0;                                   //消化区分
                 }
@@ -676,7 +674,7 @@ namespace SK1205 {
                 }
             }
 
-            if (mbln有効[F担当] == true) {
+            if (mbln有効[13] == true) {
                 if (txt委託仕入先.Text == "") {
                     _with4.mudtBUMON[0].mintISIIRE = 0;                                  //委託仕入先
                 }
@@ -712,7 +710,7 @@ namespace SK1205 {
                 }
             }
 
-            if (mbln有効[F設定] == true) {
+            if (mbln有効[17] == true) {
                 if (txt税区分売上.Text == "") {
                     _with4.mudtBUMON[0].mintURITAX = 0;                                  //税換算区分売上
                 }
