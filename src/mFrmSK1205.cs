@@ -97,10 +97,9 @@ namespace SK1205 {
                 int intTMP;
 
                 intTMP = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門.Text);
-                var _with5 = ModSK1205_Main.gobjBumon;
-                _with5.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;
-                _with5.mudtBUMON[0].mintCD = intTMP;
-                blnItem = _with5.fnc部門_get();
+                ModSK1205_Main.gobjBumon.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;
+                ModSK1205_Main.gobjBumon.mudtBUMON[0].mintCD = intTMP;
+                blnItem = ModSK1205_Main.gobjBumon.fnc部門_get();
 
                 if (mint処理区分 == 新規 && blnItem == true) {
                     Microsoft.VisualBasic.Interaction.MsgBox("すでに登録されています", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
@@ -120,7 +119,7 @@ namespace SK1205 {
                     }
                     mintBumon = intTMP;
                     mblnERR_On = false;
-                    this.SelectNextControl((System.Windows.Forms.Control)txt部門, true, true, true, true);
+                    this.SelectNextControl(txt部門, true, true, true, true);
                 }
             }
             mblnChk_Cancel = false;
@@ -131,39 +130,39 @@ namespace SK1205 {
         /// the supplier and tax names from their masters.
         /// </summary>
         private void sub部門_Disp() {
-            var _with6 = ModSK1205_Main.gobjBumon.mudtBUMON[0];
+            var udtBumon = ModSK1205_Main.gobjBumon.mudtBUMON[0];
 
-            txt漢字.Text = _with6.mstrNM;
-            txt仮名.Text = _with6.mstrKANA;
-            txt分類.Text = System.Convert.ToString(_with6.mintGRUP);
-            txt部門区分１.Text = System.Convert.ToString(_with6.mintBKUBN1);
-            txt部門区分２.Text = System.Convert.ToString(_with6.mintBKUBN2);
-            txt在庫更新.Text = System.Convert.ToString(_with6.mintZKUBN);
-            txtマイナス部門.Text = System.Convert.ToString(_with6.mintMKUBN);
-            txt部門原価率.Text = System.Convert.ToString(_with6.mdecGENKARITU);
-            txt委託区分.Text = System.Convert.ToString(_with6.mintIKUBN);
-            txt消化区分.Text = System.Convert.ToString(_with6.mintSYOKA);
-            txt委託仕入先.Text = System.Convert.ToString(_with6.mintISIIRE);
-            txt顧客履歴.Text = System.Convert.ToString(_with6.mintKRRKI);
-            txt顧客更新.Text = System.Convert.ToString(_with6.mintKYKF);
-            txt顧客ポイント.Text = System.Convert.ToString(_with6.mintPBAISU);
-            txt税区分売上.Text = System.Convert.ToString(_with6.mintURITAX);
-            txt税区分仕入.Text = System.Convert.ToString(_with6.mintSIRTAX);
-            txt税番号.Text = Microsoft.VisualBasic.Strings.Format(_with6.mintTAXNO, "00");
-            txt売上値引率.Text = System.Convert.ToString(_with6.mDECNBRITU);
-            txt売上値引開始.Text = _with6.mintNBSDATE == 0 ? "" : _with6.mintNBSDATE.ToString("0000/00/00");
-            txt売上値引終了.Text = _with6.mintNBEDATE == 0 ? "" : _with6.mintNBEDATE.ToString("0000/00/00");
-            txt値引対象１.Text = System.Convert.ToString(_with6.mintNKUBN1);
-            txt値引対象２.Text = System.Convert.ToString(_with6.mintNKUBN2);
-            txtゾーン.Text = System.Convert.ToString(_with6.mintZONE);
-            txtサイズ区分.Text = System.Convert.ToString(_with6.mintSIZEKUBN);
-            txt品番区分.Text = System.Convert.ToString(_with6.mintHINKUBN);
+            txt漢字.Text = udtBumon.mstrNM;
+            txt仮名.Text = udtBumon.mstrKANA;
+            txt分類.Text = System.Convert.ToString(udtBumon.mintGRUP);
+            txt部門区分１.Text = System.Convert.ToString(udtBumon.mintBKUBN1);
+            txt部門区分２.Text = System.Convert.ToString(udtBumon.mintBKUBN2);
+            txt在庫更新.Text = System.Convert.ToString(udtBumon.mintZKUBN);
+            txtマイナス部門.Text = System.Convert.ToString(udtBumon.mintMKUBN);
+            txt部門原価率.Text = System.Convert.ToString(udtBumon.mdecGENKARITU);
+            txt委託区分.Text = System.Convert.ToString(udtBumon.mintIKUBN);
+            txt消化区分.Text = System.Convert.ToString(udtBumon.mintSYOKA);
+            txt委託仕入先.Text = System.Convert.ToString(udtBumon.mintISIIRE);
+            txt顧客履歴.Text = System.Convert.ToString(udtBumon.mintKRRKI);
+            txt顧客更新.Text = System.Convert.ToString(udtBumon.mintKYKF);
+            txt顧客ポイント.Text = System.Convert.ToString(udtBumon.mintPBAISU);
+            txt税区分売上.Text = System.Convert.ToString(udtBumon.mintURITAX);
+            txt税区分仕入.Text = System.Convert.ToString(udtBumon.mintSIRTAX);
+            txt税番号.Text = Microsoft.VisualBasic.Strings.Format(udtBumon.mintTAXNO, "00");
+            txt売上値引率.Text = System.Convert.ToString(udtBumon.mDECNBRITU);
+            txt売上値引開始.Text = udtBumon.mintNBSDATE == 0 ? "" : udtBumon.mintNBSDATE.ToString("0000/00/00");
+            txt売上値引終了.Text = udtBumon.mintNBEDATE == 0 ? "" : udtBumon.mintNBEDATE.ToString("0000/00/00");
+            txt値引対象１.Text = System.Convert.ToString(udtBumon.mintNKUBN1);
+            txt値引対象２.Text = System.Convert.ToString(udtBumon.mintNKUBN2);
+            txtゾーン.Text = System.Convert.ToString(udtBumon.mintZONE);
+            txtサイズ区分.Text = System.Convert.ToString(udtBumon.mintSIZEKUBN);
+            txt品番区分.Text = System.Convert.ToString(udtBumon.mintHINKUBN);
 
             ModSK1205_Main.gobjSiire.mintKAISYA = ModSK1205_Main.gintIni会社;
-            ModSK1205_Main.gobjSiire.mintCD = _with6.mintISIIRE;
+            ModSK1205_Main.gobjSiire.mintCD = udtBumon.mintISIIRE;
             lbl委託仕入先名称.Text = ModSK1205_Main.gobjSiire.fncSIIRE_Check() ? ModSK1205_Main.gobjSiire.mstrSIIRE_Name : "委託仕入先未登録";
             ModSK1205_Main.gobjTaxmf.mintKAISYA = ModSK1205_Main.gintIni会社;
-            ModSK1205_Main.gobjTaxmf.mintCD = _with6.mintTAXNO;
+            ModSK1205_Main.gobjTaxmf.mintCD = udtBumon.mintTAXNO;
             lbl税番号名称.Text = ModSK1205_Main.gobjTaxmf.fncTAXMF_Check() ? ModSK1205_Main.gobjTaxmf.mstrTAXMF_Name : "税番号未登録";
         }
 
@@ -199,7 +198,7 @@ namespace SK1205 {
                 // Only the first six characters are converted, so any name text after the code is
                 // ignored. Non-numeric text makes ToInteger throw, which is not caught here.
                 intTMP = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Mid(txt委託仕入先.Text, 1, 6));
-                ModSK1205_Main.gobjSiire.mintKAISYA = (int)ModSK1205_Main.gintIni会社;
+                ModSK1205_Main.gobjSiire.mintKAISYA = ModSK1205_Main.gintIni会社;
                 ModSK1205_Main.gobjSiire.mintCD = intTMP;
                 blnItem = ModSK1205_Main.gobjSiire.fncSIIRE_Check();
 
@@ -210,7 +209,7 @@ namespace SK1205 {
                     mblnERR_On = false;
                     // The field is accepted, so focus moves to the next tab stop, wrapping at the
                     // end of the form.
-                    this.SelectNextControl((System.Windows.Forms.Control)txt委託仕入先, true, true, true, true);
+                    this.SelectNextControl(txt委託仕入先, true, true, true, true);
                 }
                 else {
                     lbl委託仕入先名称.Text = "委託仕入先未登録";
@@ -220,7 +219,7 @@ namespace SK1205 {
                     // label keeps the not-registered text.
                     if (ERR_OK == true) {
                         mblnERR_On = false;
-                        this.SelectNextControl((System.Windows.Forms.Control)txt委託仕入先, true, true, true, true);
+                        this.SelectNextControl(txt委託仕入先, true, true, true, true);
                     }
                     else {
                         txt委託仕入先.Focus();
@@ -253,7 +252,7 @@ namespace SK1205 {
                 int intTMP;
 
                 intTMP = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Mid(txt税番号.Text, 1, 6));
-                ModSK1205_Main.gobjTaxmf.mintKAISYA = (int)ModSK1205_Main.gintIni会社;
+                ModSK1205_Main.gobjTaxmf.mintKAISYA = ModSK1205_Main.gintIni会社;
                 ModSK1205_Main.gobjTaxmf.mintCD = intTMP;
                 blnItem = ModSK1205_Main.gobjTaxmf.fncTAXMF_Check();
 
@@ -262,7 +261,7 @@ namespace SK1205 {
                     txt税番号.Text = Microsoft.VisualBasic.Strings.Format(intTMP, "00");
                     lbl税番号名称.Text = ModSK1205_Main.gobjTaxmf.mstrTAXMF_Name;
                     mblnERR_On = false;
-                    this.SelectNextControl((System.Windows.Forms.Control)txt税番号, true, true, true, true);
+                    this.SelectNextControl(txt税番号, true, true, true, true);
                 }
                 else {
                     lbl税番号名称.Text = "税番号未登録";
@@ -270,7 +269,7 @@ namespace SK1205 {
 
                     if (ERR_OK == true) {
                         mblnERR_On = false;
-                        this.SelectNextControl((System.Windows.Forms.Control)txt税番号, true, true, true, true);
+                        this.SelectNextControl(txt税番号, true, true, true, true);
                     }
                     else {
                         txt税番号.Focus();
@@ -337,7 +336,7 @@ namespace SK1205 {
         /// is passed so that the department's own record does not count as a clash.
         /// </summary>
         private bool Fncサイズ区分_Check(int intSizeKubn) {
-            bool tempFncサイズ区分_Check = default(bool);
+            bool blnRtn;
 
             //================================================================================
             //             サイズ区分有無チェック（部門マスタ）
@@ -354,19 +353,18 @@ namespace SK1205 {
 
             int intBumon;
 
-            tempFncサイズ区分_Check = true;
+            blnRtn = true;
 
             // txt部門 must hold a number here. Empty or non-numeric text makes ToInteger throw.
             intBumon = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門.Text);
 
-            var _with1 = ModSK1205_Main.gobjBumon;
-            _with1.mintKaisya = (int)ModSK1205_Main.gintIni会社;
+            ModSK1205_Main.gobjBumon.mintKaisya = ModSK1205_Main.gintIni会社;
 
             // Any non-zero result from the master lookup is treated as already in use.
-            if (_with1.Fncサイズ区分_check(intBumon, intSizeKubn) != 0)
-                tempFncサイズ区分_Check = false;
+            if (ModSK1205_Main.gobjBumon.Fncサイズ区分_check(intBumon, intSizeKubn) != 0)
+                blnRtn = false;
 
-            return tempFncサイズ区分_Check;
+            return blnRtn;
         }
 
         /// <summary>
@@ -421,7 +419,7 @@ namespace SK1205 {
         /// company.
         /// </summary>
         private bool Fnc品番区分_Check(int intHinKubn) {
-            bool tempFnc品番区分_Check = default(bool);
+            bool blnRtn;
 
             //================================================================================
             //           品番区分有無チェック（部門マスタ）
@@ -432,17 +430,16 @@ namespace SK1205 {
 
             int intBumon;
 
-            tempFnc品番区分_Check = true;
+            blnRtn = true;
 
             intBumon = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門.Text);
 
-            var _with2 = ModSK1205_Main.gobjBumon;
-            _with2.mintKaisya = (int)ModSK1205_Main.gintIni会社;
+            ModSK1205_Main.gobjBumon.mintKaisya = ModSK1205_Main.gintIni会社;
 
-            if (_with2.Fnc品番区分_check(intBumon, intHinKubn) != 0)
-                tempFnc品番区分_Check = false;
+            if (ModSK1205_Main.gobjBumon.Fnc品番区分_check(intBumon, intHinKubn) != 0)
+                blnRtn = false;
 
-            return tempFnc品番区分_Check;
+            return blnRtn;
         }
 
         private void lbl品番区分コメント_Click(object sender, System.EventArgs e) {
@@ -490,9 +487,8 @@ namespace SK1205 {
                 }
             }
 
-            var _with3 = ModSK1205_Main.gobjBumon;
-            _with3.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;
-            _with3.mudtBUMON[0].mintCD = mintBumon;
+            ModSK1205_Main.gobjBumon.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;
+            ModSK1205_Main.gobjBumon.mudtBUMON[0].mintCD = mintBumon;
             // blnItem is true when the department already exists in the master at the moment of
             // saving.
             blnItem = ModSK1205_Main.gobjBumon.fnc部門_get();
@@ -575,10 +571,8 @@ namespace SK1205 {
             //================================================================================
 
             ModSK1205_Main.gobjBumon.sub部門_Clear_All();                      //部門構造体クリア
-            var _with4 = ModSK1205_Main.gobjBumon;
-
-            _with4.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;	            //Get会社
-            _with4.mudtBUMON[0].mintCD = mintBumon;
+            ModSK1205_Main.gobjBumon.mudtBUMON[0].mintKAISYA = ModSK1205_Main.gintIni会社;	            //Get会社
+            ModSK1205_Main.gobjBumon.mudtBUMON[0].mintCD = mintBumon;
 
             sub部門構造体_Set();
 
@@ -592,222 +586,222 @@ namespace SK1205 {
         /// </summary>
         private void sub部門構造体_Set() {
             ModSK1205_Main.gobjBumon.mlngTANTO = ModSK1205_Main.glngIni担当者;		    //Get担当者
-            var _with4 = ModSK1205_Main.gobjBumon;
+            var objBumon = ModSK1205_Main.gobjBumon;
 
             if (mbln有効[3] == true) {
-                _with4.mudtBUMON[0].mstrNM = txt漢字.Text.Trim();			                    //部門名
+                objBumon.mudtBUMON[0].mstrNM = txt漢字.Text.Trim();			                    //部門名
             }
 
             if (mbln有効[4] == true) {
-                _with4.mudtBUMON[0].mstrKANA = txt仮名.Text.Trim();			                    //部門仮名
+                objBumon.mudtBUMON[0].mstrKANA = txt仮名.Text.Trim();			                    //部門仮名
             }
 
             if (mbln有効[5] == true) {
                 if (txt分類.Text == "") {
-                    _with4.mudtBUMON[0].mintGRUP = 0;                                    //部門分類
+                    objBumon.mudtBUMON[0].mintGRUP = 0;                                    //部門分類
                 }
                 else {
-                    _with4.mudtBUMON[0].mintGRUP = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt分類.Text.Trim());   //部門分類
+                    objBumon.mudtBUMON[0].mintGRUP = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt分類.Text.Trim());   //部門分類
                 }
             }
 
             if (mbln有効[6] == true) {
                 if (txt部門区分１.Text == "") {
-                    _with4.mudtBUMON[0].mintBKUBN1 = 0;                                  //部門区分１
+                    objBumon.mudtBUMON[0].mintBKUBN1 = 0;                                  //部門区分１
                 }
                 else {
-                    _with4.mudtBUMON[0].mintBKUBN1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門区分１.Text.Trim()); //部門区分１
+                    objBumon.mudtBUMON[0].mintBKUBN1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門区分１.Text.Trim()); //部門区分１
                 }
             }
 
             if (mbln有効[7] == true) {
                 if (txt部門区分２.Text == "") {
-                    _with4.mudtBUMON[0].mintBKUBN2 = 0;                                  //部門区分２
+                    objBumon.mudtBUMON[0].mintBKUBN2 = 0;                                  //部門区分２
                 }
                 else {
-                    _with4.mudtBUMON[0].mintBKUBN2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門区分２.Text.Trim()); //部門区分２
+                    objBumon.mudtBUMON[0].mintBKUBN2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt部門区分２.Text.Trim()); //部門区分２
                 }
             }
 
             if (mbln有効[8] == true) {
                 if (txt在庫更新.Text == "") {
-                    _with4.mudtBUMON[0].mintZKUBN = 0;                                   //在庫更新
+                    objBumon.mudtBUMON[0].mintZKUBN = 0;                                   //在庫更新
                 }
                 else {
-                    _with4.mudtBUMON[0].mintZKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt在庫更新.Text.Trim());   //在庫更新
+                    objBumon.mudtBUMON[0].mintZKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt在庫更新.Text.Trim());   //在庫更新
                 }
             }
 
             if (mbln有効[9] == true) {
                 if (txtマイナス部門.Text == "") {
-                    _with4.mudtBUMON[0].mintMKUBN = 0;                                   //マイナス部門
+                    objBumon.mudtBUMON[0].mintMKUBN = 0;                                   //マイナス部門
                 }
                 else {
-                    _with4.mudtBUMON[0].mintMKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtマイナス部門.Text.Trim());     //マイナス部門
+                    objBumon.mudtBUMON[0].mintMKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtマイナス部門.Text.Trim());     //マイナス部門
                 }
             }
 
             if (mbln有効[10] == true) {
                 if (txt部門原価率.Text == "") {
-                    _with4.mudtBUMON[0].mdecGENKARITU = 0;                               //部門原価率
+                    objBumon.mudtBUMON[0].mdecGENKARITU = 0;                               //部門原価率
                 }
                 else {
-                    _with4.mudtBUMON[0].mdecGENKARITU = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(txt部門原価率.Text.Trim());   //部門原価率
+                    objBumon.mudtBUMON[0].mdecGENKARITU = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(txt部門原価率.Text.Trim());   //部門原価率
                 }
             }
 
             if (mbln有効[11] == true) {
                 if (txt委託区分.Text == "") {
-                    _with4.mudtBUMON[0].mintIKUBN = 0;                                   //委託区分
+                    objBumon.mudtBUMON[0].mintIKUBN = 0;                                   //委託区分
                 }
                 else {
-                    _with4.mudtBUMON[0].mintIKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt委託区分.Text.Trim());     //委託区分
+                    objBumon.mudtBUMON[0].mintIKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt委託区分.Text.Trim());     //委託区分
                 }
             }
 
             if (mbln有効[12] == true) {
                 if (txt消化区分.Text == "") {
-                    _with4.mudtBUMON[0].mintSYOKA = 0;                                   //消化区分
+                    objBumon.mudtBUMON[0].mintSYOKA = 0;                                   //消化区分
                 }
                 else {
-                    _with4.mudtBUMON[0].mintSYOKA = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt消化区分.Text.Trim());    //消化区分
+                    objBumon.mudtBUMON[0].mintSYOKA = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt消化区分.Text.Trim());    //消化区分
                 }
             }
 
             if (mbln有効[13] == true) {
                 if (txt委託仕入先.Text == "") {
-                    _with4.mudtBUMON[0].mintISIIRE = 0;                                  //委託仕入先
+                    objBumon.mudtBUMON[0].mintISIIRE = 0;                                  //委託仕入先
                 }
                 else {
-                    _with4.mudtBUMON[0].mintISIIRE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt委託仕入先.Text.Trim());   //委託仕入先
+                    objBumon.mudtBUMON[0].mintISIIRE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt委託仕入先.Text.Trim());   //委託仕入先
                 }
             }
 
             if (mbln有効[14] == true) {
                 if (txt顧客履歴.Text == "") {
-                    _with4.mudtBUMON[0].mintKRRKI = 0;                                   //顧客履歴
+                    objBumon.mudtBUMON[0].mintKRRKI = 0;                                   //顧客履歴
                 }
                 else {
-                    _with4.mudtBUMON[0].mintKRRKI = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt顧客履歴.Text.Trim());    //顧客履歴
+                    objBumon.mudtBUMON[0].mintKRRKI = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt顧客履歴.Text.Trim());    //顧客履歴
                 }
             }
 
             if (mbln有効[15] == true) {
                 if (txt顧客更新.Text == "") {
-                    _with4.mudtBUMON[0].mintKYKF = 0;                                    //顧客更新
+                    objBumon.mudtBUMON[0].mintKYKF = 0;                                    //顧客更新
                 }
                 else {
-                    _with4.mudtBUMON[0].mintKYKF = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt顧客更新.Text.Trim());     //顧客更新
+                    objBumon.mudtBUMON[0].mintKYKF = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt顧客更新.Text.Trim());     //顧客更新
                 }
             }
 
             if (mbln有効[16] == true) {
                 if (txt顧客ポイント.Text == "") {
-                    _with4.mudtBUMON[0].mintPBAISU = 0;                                  //顧客ポイント
+                    objBumon.mudtBUMON[0].mintPBAISU = 0;                                  //顧客ポイント
                 }
                 else {
-                    _with4.mudtBUMON[0].mintPBAISU = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt顧客ポイント.Text.Trim());  //顧客ポイント
+                    objBumon.mudtBUMON[0].mintPBAISU = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt顧客ポイント.Text.Trim());  //顧客ポイント
                 }
             }
 
             if (mbln有効[17] == true) {
                 if (txt税区分売上.Text == "") {
-                    _with4.mudtBUMON[0].mintURITAX = 0;                                  //税換算区分売上
+                    objBumon.mudtBUMON[0].mintURITAX = 0;                                  //税換算区分売上
                 }
                 else {
-                    _with4.mudtBUMON[0].mintURITAX = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt税区分売上.Text.Trim());    //税換算区分売上
+                    objBumon.mudtBUMON[0].mintURITAX = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt税区分売上.Text.Trim());    //税換算区分売上
                 }
             }
 
             if (mbln有効[18] == true) {
                 if (txt税区分仕入.Text == "") {
-                    _with4.mudtBUMON[0].mintSIRTAX = 0;                                  //税換算区分仕入
+                    objBumon.mudtBUMON[0].mintSIRTAX = 0;                                  //税換算区分仕入
                 }
                 else {
-                    _with4.mudtBUMON[0].mintSIRTAX = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt税区分仕入.Text.Trim());    //税換算区分仕入
+                    objBumon.mudtBUMON[0].mintSIRTAX = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt税区分仕入.Text.Trim());    //税換算区分仕入
                 }
             }
 
             if (mbln有効[19] == true) {
                 if (txt税番号.Text == "") {
-                    _with4.mudtBUMON[0].mintTAXNO = 0;                                   //税番号
+                    objBumon.mudtBUMON[0].mintTAXNO = 0;                                   //税番号
                 }
                 else {
-                    _with4.mudtBUMON[0].mintTAXNO = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt税番号.Text.Trim());     //税番号
+                    objBumon.mudtBUMON[0].mintTAXNO = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt税番号.Text.Trim());     //税番号
                 }
             }
 
             if (mbln有効[20] == true) {
                 if (txt売上値引率.Text == "") {
-                    _with4.mudtBUMON[0].mDECNBRITU = 0;                                  //売上値引率
+                    objBumon.mudtBUMON[0].mDECNBRITU = 0;                                  //売上値引率
                 }
                 else {
-                    _with4.mudtBUMON[0].mDECNBRITU = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(txt売上値引率.Text.Trim());  //売上値引率
+                    objBumon.mudtBUMON[0].mDECNBRITU = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(txt売上値引率.Text.Trim());  //売上値引率
                 }
             }
 
             if (mbln有効[21] == true) {
                 if (txt売上値引開始.Text == "") {
-                    _with4.mudtBUMON[0].mintNBSDATE = 0;                                //売上値引開始
+                    objBumon.mudtBUMON[0].mintNBSDATE = 0;                                //売上値引開始
                 }
                 else {
                     // Dates are stored as numbers with the slashes removed, e.g. "2024/04/01"
                     // becomes 20240401.
-                    _with4.mudtBUMON[0].mintNBSDATE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Replace(txt売上値引開始.Text.Trim(), "/", ""));    //売上値引開始
+                    objBumon.mudtBUMON[0].mintNBSDATE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Replace(txt売上値引開始.Text.Trim(), "/", ""));    //売上値引開始
                 }
             }
 
             if (mbln有効[22] == true) {
                 if (txt売上値引終了.Text == "") {
-                    _with4.mudtBUMON[0].mintNBEDATE = 0;                                //売上値引終了
+                    objBumon.mudtBUMON[0].mintNBEDATE = 0;                                //売上値引終了
                 }
                 else {
-                    _with4.mudtBUMON[0].mintNBEDATE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Replace(txt売上値引終了.Text.Trim(), "/", ""));    //売上値引終了
+                    objBumon.mudtBUMON[0].mintNBEDATE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Replace(txt売上値引終了.Text.Trim(), "/", ""));    //売上値引終了
                 }
             }
 
             if (mbln有効[23] == true) {
                 if (txt値引対象１.Text == "") {
-                    _with4.mudtBUMON[0].mintNKUBN1 = 0;                                  //値引対象１
+                    objBumon.mudtBUMON[0].mintNKUBN1 = 0;                                  //値引対象１
                 }
                 else {
-                    _with4.mudtBUMON[0].mintNKUBN1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt値引対象１.Text.Trim());   //値引対象１
+                    objBumon.mudtBUMON[0].mintNKUBN1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt値引対象１.Text.Trim());   //値引対象１
                 }
             }
 
             if (mbln有効[24] == true) {
                 if (txt値引対象２.Text == "") {
-                    _with4.mudtBUMON[0].mintNKUBN2 = 0;                                  //値引対象２
+                    objBumon.mudtBUMON[0].mintNKUBN2 = 0;                                  //値引対象２
                 }
                 else {
-                    _with4.mudtBUMON[0].mintNKUBN2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt値引対象２.Text.Trim());   //値引対象２
+                    objBumon.mudtBUMON[0].mintNKUBN2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt値引対象２.Text.Trim());   //値引対象２
                 }
             }
 
             if (mbln有効[25] == true) {
                 if (txtゾーン.Text == "") {
-                    _with4.mudtBUMON[0].mintZONE = 0;                                    //ゾーン
+                    objBumon.mudtBUMON[0].mintZONE = 0;                                    //ゾーン
                 }
                 else {
-                    _with4.mudtBUMON[0].mintZONE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtゾーン.Text.Trim());      //ゾーン
+                    objBumon.mudtBUMON[0].mintZONE = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtゾーン.Text.Trim());      //ゾーン
                 }
             }
 
             if (mbln有効[26] == true) {
                 if (txtサイズ区分.Text == "") {
-                    _with4.mudtBUMON[0].mintSIZEKUBN = 0;                                //サイズ区分
+                    objBumon.mudtBUMON[0].mintSIZEKUBN = 0;                                //サイズ区分
                 }
                 else {
-                    _with4.mudtBUMON[0].mintSIZEKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtサイズ区分.Text.Trim());   //サイズ区分
+                    objBumon.mudtBUMON[0].mintSIZEKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtサイズ区分.Text.Trim());   //サイズ区分
                 }
             }
 
             if (mbln有効[27] == true) {
                 if (txt品番区分.Text == "") {
-                    _with4.mudtBUMON[0].mintHINKUBN = 0;                                 //品番区分
+                    objBumon.mudtBUMON[0].mintHINKUBN = 0;                                 //品番区分
                 }
                 else {
-                    _with4.mudtBUMON[0].mintHINKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt品番区分.Text.Trim());    //品番区分
+                    objBumon.mudtBUMON[0].mintHINKUBN = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt品番区分.Text.Trim());    //品番区分
                 }
             }
 
@@ -816,8 +810,8 @@ namespace SK1205 {
 
             // Stamps the terminal and program ID on the record for audit, whatever is shown on
             // screen.
-            _with4.mudtBUMON[0].mintTNMTNO = ModSK1205_Main.gintIni端末;				        //端末
-            _with4.mudtBUMON[0].mstrPGMID = ModSK1205_Main.gstrPGMID;					        //ＰＧＭＩＤ
+            objBumon.mudtBUMON[0].mintTNMTNO = ModSK1205_Main.gintIni端末;				        //端末
+            objBumon.mudtBUMON[0].mstrPGMID = ModSK1205_Main.gstrPGMID;					        //ＰＧＭＩＤ
         }
 
         /// <summary>
